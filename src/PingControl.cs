@@ -29,7 +29,7 @@ namespace Ping200SControl
         private int currentEmergencyIndex = 0;
         private PROTOCOL_MODE protocolMode;
         private CONNECTION_TYPE_MODE connectionTypeMode = CONNECTION_TYPE_MODE.SERIAL;
-        private SageTechControl.SAGETECH_MODE stMode = SageTechControl.SAGETECH_MODE.SAGETECH_ADSB_MODE;
+        private SageTechControl.SAGETECH_MODE stMode = SageTechControl.SAGETECH_MODE.STANDBY;
         private bool configTabInited = false;
         public bool latchEmitterType = false;
         private bool provisioningTabInited = false;
