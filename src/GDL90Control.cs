@@ -80,7 +80,7 @@ namespace Ping200SControl
                 serialPort.Parity = parity;
                 serialPort.StopBits = StopBits.One;
                 serialPort.Handshake = Handshake.None;
-                serialPort.ReceivedBytesThreshold = 1;
+                // ReceivedBytesThreshold keeps its default of 1, which Mono cannot set.
 
                 serialPort.DataReceived += new SerialDataReceivedEventHandler(dataReceivedHandler);
                 try

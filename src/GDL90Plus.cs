@@ -133,9 +133,9 @@ namespace Ping200SControl
         this.serialPort.Parity = parity;
         this.serialPort.StopBits = StopBits.One;
         this.serialPort.Handshake = Handshake.None;
-        // Raises DataReceived as soon as a single byte arrives, so the receiver sees partial
-        // frames and must build whole ones itself.
-        this.serialPort.ReceivedBytesThreshold = 1;
+        // The default ReceivedBytesThreshold of 1 raises DataReceived as soon as a single byte
+        // arrives, so the receiver sees partial frames and must build whole ones itself. It is
+        // left at its default because Mono's SerialPort throws when it is set.
         this.serialPort.DataReceived += new SerialDataReceivedEventHandler(dataReceivedHandler);
         try {
           this.serialPort.Open();

@@ -11,6 +11,7 @@
  * Uninitialized, with control updates marshalled to the UI thread through Invoke.
  */
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
@@ -384,7 +385,7 @@ namespace Ping200SControl
         {
             if (CalcCPR.Checked)
             {
-
+                showCprEncoding();
             }
         }
 
@@ -392,7 +393,25 @@ namespace Ping200SControl
         {
             if (CalcCPR.Checked)
             {
+                showCprEncoding();
+            }
+        }
 
+        /// <summary>
+        /// Shows the airborne even/odd CPR encodings of the typed lat/lon; text that is not a
+        /// number leaves the boxes as they are.
+        /// </summary>
+        private void showCprEncoding()
+        {
+            double lat, lon;
+            if (double.TryParse(InputLat.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out lat)
+                && double.TryParse(InputLon.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out lon))
+            {
+                Position p = BaseTable.CprEncode(lat, lon, false);
+                CPREvenLat.SetTextTS(p.latEven.ToString("X5"));
+                CPREvenLon.SetTextTS(p.lonEven.ToString("X5"));
+                CPROddLat.SetTextTS(p.latOdd.ToString("X5"));
+                CPROddLon.SetTextTS(p.lonOdd.ToString("X5"));
             }
         }
 

@@ -47,8 +47,8 @@ namespace Ping200SControl
             serialPort.Parity = parity;
             serialPort.StopBits = StopBits.One;
             serialPort.Handshake = Handshake.None;
-            // Raises DataReceived as soon as a single byte has arrived.
-            serialPort.ReceivedBytesThreshold = 1;
+            // The default ReceivedBytesThreshold of 1 raises DataReceived as soon as a single
+            // byte has arrived; Mono's SerialPort throws when it is set, so it is left alone.
 
             serialPort.DataReceived += new SerialDataReceivedEventHandler(dataReceivedHandler);
             // A failed open is only written to the console; the object is still built, and
