@@ -763,7 +763,7 @@ namespace Ping200SControl
             }
             else
             {
-                NACvNumericBox.Value = 2;
+                GVANumericBox.Value = 2;
             }
 
         }

@@ -49,6 +49,9 @@ namespace Ping200X.Tests
                 Assert.Equal(1, h.Get<NumericUpDown>("gdl90PlusSquawk").Value);
 
                 device.Send(GDL90Consts.ID_TRANSPONDER_STATUS, 1, 0x10, 6, 0, 0, 0, 0, 0);
+                FormHarness.Pump(2000);
+                Assert.Equal(6u, h.Get<GDL90Receiver>("gdl90OwnshipClass").modeAIntTotal);
+                Assert.Equal(2, h.Get<NumericUpDown>("gdl90PlusSquawk").Value);
                 Assert.NotNull(device.WaitFor(GDL90Consts.ID_TRANSPONDER_CONTROL, 5000, m => BitConverter.ToUInt16(m, 7) == 2));
                 h.Get<CheckBox>("testModeAIncEnable").Checked = false;
             }
