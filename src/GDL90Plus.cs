@@ -468,7 +468,7 @@ namespace Ping200SControl
       msg.Add((byte)((sendProvisioningData.comOneOutProtocol >> 8) & 0xFF));
       msg.Add(sendProvisioningData.comTwoRate);
       msg.Add(sendProvisioningData.comTwoData);
-      msg.Add(sendProvisioningData.comOnePhysical);
+      msg.Add(sendProvisioningData.comTwoPhysical);
       msg.Add((byte)(sendProvisioningData.comTwoInProtocol & 0xFF));
       msg.Add((byte)((sendProvisioningData.comTwoInProtocol >> 8) & 0xFF));
       msg.Add((byte)(sendProvisioningData.comTwoOutProtocol & 0xFF));
