@@ -125,8 +125,15 @@ namespace Ping200X.Tests
     public sealed class UdpDevice : IDisposable
     {
         public const int Port = 4000;
-        private readonly UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, Port));
+        private readonly UdpClient udp = new UdpClient(AddressFamily.InterNetwork);
         private IPEndPoint program;
+
+        public UdpDevice()
+        {
+            // Mono's UdpClient(IPEndPoint) would share the port; a second device must fail instead.
+            udp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+            udp.Client.Bind(new IPEndPoint(IPAddress.Loopback, Port));
+        }
 
         /// <summary>
         /// Waits for the next frame whose message id is id and returns it unframed (id first, CRC
