@@ -58,6 +58,29 @@ namespace Ping200X.Tests
         }
 
         [Fact]
+        public void TableStepShowsItsCprValuesAndMovesTheSimulator()
+        {
+            using (UdpDevice device = new UdpDevice())
+            using (FormHarness h = new FormHarness())
+            {
+                h.ConnectNetwork();
+                device.WaitFor(GDL90Consts.ID_TRANSPONDER_CONTROL);
+                h.Get<NumericUpDown>("velocityNumericBox").Value = 0;
+                h.Get<CheckBox>("gpsSimEnableCheckbox").Checked = true;
+                h.Get<ComboBox>("listOfLatLonTables").SelectedIndex = 0;
+                List<Position> rows = Rows(new AirbornePositionTable(true));
+                Assert.Equal(rows[0].latEven.ToString("X5"), h.Get<TextBox>("CPREvenLat").Text);
+
+                h.Raise("StartButton_Click");
+                h.Raise("StartButton_Click");
+                Assert.Equal(rows[1].lat.ToString("F6"), h.Get<TextBox>("InputLat").Text);
+                Assert.Equal(rows[1].lonOdd.ToString("X5"), h.Get<TextBox>("CPROddLon").Text);
+                int latE7 = (int)Math.Round(rows[1].lat * 1e7);
+                Assert.NotNull(device.WaitFor(GDL90Consts.ID_GPS_DATA, 5000, m => Math.Abs(BitConverter.ToInt32(m, 6) - latE7) < 2));
+            }
+        }
+
+        [Fact]
         public void CalcShowsTheAirborneCprEncodingOfATypedPosition()
         {
             using (FormHarness h = new FormHarness())
