@@ -77,6 +77,9 @@ namespace Ping200X.Tests
         {
             socat.Kill();
             socat.WaitForExit();
+            // A killed socat leaves its links behind.
+            File.Delete(PortName);
+            File.Delete(deviceEnd);
         }
     }
 
