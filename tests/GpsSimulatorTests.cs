@@ -1,6 +1,4 @@
 using System;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using Ping200SControl;
 using Xunit;
@@ -9,22 +7,6 @@ namespace Ping200X.Tests
 {
     public class GpsSimulatorTests
     {
-        private static UdpDevice OpenDevice()
-        {
-            // Port 4000 is shared with other test runs on this machine: wait for it.
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    return new UdpDevice();
-                }
-                catch (SocketException) when (i < 120)
-                {
-                    Thread.Sleep(500);
-                }
-            }
-        }
-
         private static int I32(byte[] m, int at)
         {
             return BitConverter.ToInt32(m, at);
@@ -46,7 +28,7 @@ namespace Ping200X.Tests
         [Fact]
         public void GpsMessageCarriesTheBoxesPositionAndAccuracyAndMovesEachSecond()
         {
-            using (UdpDevice device = OpenDevice())
+            using (UdpDevice device = new UdpDevice())
             using (FormHarness h = new FormHarness())
             {
                 h.Get<NumericUpDown>("HPLNumericBox").Value = 185;
@@ -81,7 +63,7 @@ namespace Ping200X.Tests
         [Fact]
         public void HiResCheckboxSwitchesToVersion2AndAnOverrideReplacesThePosition()
         {
-            using (UdpDevice device = OpenDevice())
+            using (UdpDevice device = new UdpDevice())
             using (FormHarness h = new FormHarness())
             {
                 StartSimulator(h, false);
