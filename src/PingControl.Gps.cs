@@ -11,6 +11,11 @@ namespace Ping200SControl
     public partial class PingControl
     {
         /// <summary>
+        /// The horizontal velocity override that "No GPS Velocity" sets.
+        /// </summary>
+        private const Int32 NO_GPS_VELOCITY = 0x7FFFFFFF;
+
+        /// <summary>
         /// Checking starts a simulator at the position, altitude and heading of the GPS Location
         /// boxes while a UCP link is open; unchecking, which disconnectLink also does, disposes it.
         /// </summary>
@@ -65,8 +70,9 @@ namespace Ping200SControl
             data.verticalVelocityFOM_mpsE3 = data.horizontalVelocityFOM_mpsE3;
 
             // A nonzero override replaces the value it overrides and goes into the field as is, as
-            // the baro altitude does in the control message. The 16-bit velocity fields keep only
-            // its low 16 bits.
+            // the baro altitude does in the control message, but for a velocity in m/s, which goes
+            // into each velocity field in that field's unit. The "No GPS Velocity" markers go as
+            // they are; the 16-bit velocity fields keep only their low 16 bits.
             TestOverrides o = testParameterData.overrides;
             if (o.latitude != 0)
             {
@@ -90,13 +96,15 @@ namespace Ping200SControl
             }
             if (o.ewVelocity_mps != 0)
             {
-                data.eastVelocity_mpsE1 = (Int16)o.ewVelocity_mps;
-                data.eastVelocity_mmps = o.ewVelocity_mps;
+                bool marker = (o.ewVelocity_mps == NO_GPS_VELOCITY);
+                data.eastVelocity_mpsE1 = (Int16)(marker ? o.ewVelocity_mps : o.ewVelocity_mps * 10);
+                data.eastVelocity_mmps = marker ? o.ewVelocity_mps : o.ewVelocity_mps * 1000;
             }
             if (o.nsVelocity_mps != 0)
             {
-                data.northVelocity_mpsE1 = (Int16)o.nsVelocity_mps;
-                data.northVelocity_mmps = o.nsVelocity_mps;
+                bool marker = (o.nsVelocity_mps == NO_GPS_VELOCITY);
+                data.northVelocity_mpsE1 = (Int16)(marker ? o.nsVelocity_mps : o.nsVelocity_mps * 10);
+                data.northVelocity_mmps = marker ? o.nsVelocity_mps : o.nsVelocity_mps * 1000;
             }
             if (o.vertVelocity_ftpm != 0)
             {

@@ -82,6 +82,33 @@ namespace Ping200X.Tests
         }
 
         [Fact]
+        public void VelocityOverride1023ReachesTheDeviceAs526MetresPerSecondInBothVersions()
+        {
+            using (UdpDevice device = new UdpDevice())
+            using (FormHarness h = new FormHarness())
+            {
+                h.Get<CheckBox>("ewVelocity1023").Checked = true;
+                h.Get<CheckBox>("nsVelocity1023").Checked = true;
+                StartSimulator(h, false);
+
+                byte[] v1 = device.WaitFor(GDL90Consts.ID_GPS_DATA, 3000, m => m[1] == 1);
+                Assert.Equal(5260, BitConverter.ToInt16(v1, 38));       // north in dm/s
+                Assert.Equal(5260, BitConverter.ToInt16(v1, 40));       // east in dm/s
+
+                h.Get<CheckBox>("testHighResGPSVelocityEnabled").Checked = true;
+                byte[] v2 = device.WaitFor(GDL90Consts.ID_GPS_DATA, 3000, m => m[1] == 2);
+                Assert.Equal(526000, I32(v2, 38));                      // north in mm/s
+                Assert.Equal(526000, I32(v2, 42));                      // east in mm/s
+
+                // "No GPS Velocity" sends its marker, not a speed.
+                h.Get<CheckBox>("NoGPSVelocity").Checked = true;
+                byte[] none = device.WaitFor(GDL90Consts.ID_GPS_DATA, 3000, m => I32(m, 38) != 526000);
+                Assert.Equal(0x7FFFFFFF, I32(none, 38));
+                Assert.Equal(0x7FFFFFFF, I32(none, 42));
+            }
+        }
+
+        [Fact]
         public void VfomOf45MetresOrLessPairsWithGva2()
         {
             using (FormHarness h = new FormHarness())
