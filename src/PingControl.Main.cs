@@ -48,6 +48,8 @@ namespace Ping200SControl
             testLogicTimer = new System.Timers.Timer(3000);
             testLogicTimer.AutoReset = true;
             testLogicTimer.Elapsed += testLogicTimerEvent;
+
+            FormClosing += PingControl_FormClosing;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -216,6 +218,15 @@ namespace Ping200SControl
             comIPAddressControl.Enabled = false;
             pingControlStatus.Text = "Connected to " + where + " (" + protocolComboBox.Text + ")";
             GetIdentification_Click(this, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The open link is closed as Stop closes it, so that no receiver or timer of it hands
+        /// messages to a window being torn down.
+        /// </summary>
+        private void PingControl_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            disconnectLink();
         }
 
         private void closeLink()

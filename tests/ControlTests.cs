@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Pipes;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Ping200SControl;
 using Xunit;
@@ -37,6 +38,29 @@ namespace Ping200X.Tests
                 h.Raise("portConnectButton_Click");
                 Assert.Equal("Start", h.Get<Button>("portConnectButton").Text);
                 Assert.Equal("Disconnected", h.Get<ToolStripStatusLabel>("pingControlStatus").Text);
+            }
+        }
+
+        [Fact]
+        public void ClosingTheWindowWhileConnectedClosesTheLink()
+        {
+            using (UdpDevice device = new UdpDevice())
+            using (FormHarness h = new FormHarness())
+            {
+                h.ConnectNetwork();
+                device.WaitFor(GDL90Consts.ID_TRANSPONDER_CONTROL);
+                object link = h.Get("gdl90Plus");
+                Gdl90.Receiver receiver = (Gdl90.Receiver)link.GetType().GetField("gdl90SharpReceiver", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(link);
+                int received = 0;
+                receiver.MessageReceivedEvent += (s, e) => received++;
+
+                h.Form.Close();
+
+                Assert.Null(h.Get("gdl90Plus"));
+                Assert.False(receiver.Active);
+                device.Send(GDL90Consts.ID_HEARTBEAT, 0, 0, 0, 0, 0, 0);
+                FormHarness.Pump(300);
+                Assert.Equal(0, received);
             }
         }
 
