@@ -714,7 +714,7 @@ namespace Ping200SControl
             // inProtocolUCP
             // 
             this.inProtocolUCP.AutoSize = true;
-            this.inProtocolUCP.Location = new System.Drawing.Point(8, 589);
+            this.inProtocolUCP.Location = new System.Drawing.Point(6, 553);
             this.inProtocolUCP.Name = "inProtocolUCP";
             this.inProtocolUCP.Size = new System.Drawing.Size(58, 21);
             this.inProtocolUCP.TabIndex = 200;
@@ -724,7 +724,7 @@ namespace Ping200SControl
             // inProtocolUcpHd
             // 
             this.inProtocolUcpHd.AutoSize = true;
-            this.inProtocolUcpHd.Location = new System.Drawing.Point(60, 589);
+            this.inProtocolUcpHd.Location = new System.Drawing.Point(100, 553);
             this.inProtocolUcpHd.Name = "inProtocolUcpHd";
             this.inProtocolUcpHd.Size = new System.Drawing.Size(58, 21);
             this.inProtocolUcpHd.TabIndex = 201;
@@ -734,7 +734,7 @@ namespace Ping200SControl
             // inProtocolMavlink
             // 
             this.inProtocolMavlink.AutoSize = true;
-            this.inProtocolMavlink.Location = new System.Drawing.Point(130, 589);
+            this.inProtocolMavlink.Location = new System.Drawing.Point(193, 553);
             this.inProtocolMavlink.Name = "inProtocolMavlink";
             this.inProtocolMavlink.Size = new System.Drawing.Size(58, 21);
             this.inProtocolMavlink.TabIndex = 202;
@@ -744,7 +744,7 @@ namespace Ping200SControl
             // inProtocolApollo
             // 
             this.inProtocolApollo.AutoSize = true;
-            this.inProtocolApollo.Location = new System.Drawing.Point(205, 589);
+            this.inProtocolApollo.Location = new System.Drawing.Point(100, 578);
             this.inProtocolApollo.Name = "inProtocolApollo";
             this.inProtocolApollo.Size = new System.Drawing.Size(58, 21);
             this.inProtocolApollo.TabIndex = 203;
@@ -754,7 +754,7 @@ namespace Ping200SControl
             // inProtocolST
             // 
             this.inProtocolST.AutoSize = true;
-            this.inProtocolST.Location = new System.Drawing.Point(270, 589);
+            this.inProtocolST.Location = new System.Drawing.Point(193, 578);
             this.inProtocolST.Name = "inProtocolST";
             this.inProtocolST.Size = new System.Drawing.Size(58, 21);
             this.inProtocolST.TabIndex = 204;
@@ -764,7 +764,7 @@ namespace Ping200SControl
             // outProtocolUCP
             // 
             this.outProtocolUCP.AutoSize = true;
-            this.outProtocolUCP.Location = new System.Drawing.Point(8, 626);
+            this.outProtocolUCP.Location = new System.Drawing.Point(6, 604);
             this.outProtocolUCP.Name = "outProtocolUCP";
             this.outProtocolUCP.Size = new System.Drawing.Size(58, 21);
             this.outProtocolUCP.TabIndex = 205;
@@ -774,7 +774,7 @@ namespace Ping200SControl
             // outProtocolUcpHd
             // 
             this.outProtocolUcpHd.AutoSize = true;
-            this.outProtocolUcpHd.Location = new System.Drawing.Point(60, 626);
+            this.outProtocolUcpHd.Location = new System.Drawing.Point(100, 604);
             this.outProtocolUcpHd.Name = "outProtocolUcpHd";
             this.outProtocolUcpHd.Size = new System.Drawing.Size(58, 21);
             this.outProtocolUcpHd.TabIndex = 206;
@@ -784,7 +784,7 @@ namespace Ping200SControl
             // outProtocolMavlink
             // 
             this.outProtocolMavlink.AutoSize = true;
-            this.outProtocolMavlink.Location = new System.Drawing.Point(130, 626);
+            this.outProtocolMavlink.Location = new System.Drawing.Point(193, 604);
             this.outProtocolMavlink.Name = "outProtocolMavlink";
             this.outProtocolMavlink.Size = new System.Drawing.Size(58, 21);
             this.outProtocolMavlink.TabIndex = 207;
@@ -794,7 +794,7 @@ namespace Ping200SControl
             // outProtocolApollo
             // 
             this.outProtocolApollo.AutoSize = true;
-            this.outProtocolApollo.Location = new System.Drawing.Point(205, 626);
+            this.outProtocolApollo.Location = new System.Drawing.Point(100, 629);
             this.outProtocolApollo.Name = "outProtocolApollo";
             this.outProtocolApollo.Size = new System.Drawing.Size(58, 21);
             this.outProtocolApollo.TabIndex = 208;
@@ -804,7 +804,7 @@ namespace Ping200SControl
             // outProtocolST
             // 
             this.outProtocolST.AutoSize = true;
-            this.outProtocolST.Location = new System.Drawing.Point(270, 626);
+            this.outProtocolST.Location = new System.Drawing.Point(193, 629);
             this.outProtocolST.Name = "outProtocolST";
             this.outProtocolST.Size = new System.Drawing.Size(58, 21);
             this.outProtocolST.TabIndex = 209;
@@ -814,7 +814,7 @@ namespace Ping200SControl
             // comOneInProtocolUCP
             // 
             this.comOneInProtocolUCP.AutoSize = true;
-            this.comOneInProtocolUCP.Location = new System.Drawing.Point(6, 227);
+            this.comOneInProtocolUCP.Location = new System.Drawing.Point(6, 184);
             this.comOneInProtocolUCP.Name = "comOneInProtocolUCP";
             this.comOneInProtocolUCP.Size = new System.Drawing.Size(58, 21);
             this.comOneInProtocolUCP.TabIndex = 210;
@@ -825,7 +825,7 @@ namespace Ping200SControl
             // comOneInProtocolUcpHd
             // 
             this.comOneInProtocolUcpHd.AutoSize = true;
-            this.comOneInProtocolUcpHd.Location = new System.Drawing.Point(60, 227);
+            this.comOneInProtocolUcpHd.Location = new System.Drawing.Point(105, 184);
             this.comOneInProtocolUcpHd.Name = "comOneInProtocolUcpHd";
             this.comOneInProtocolUcpHd.Size = new System.Drawing.Size(58, 21);
             this.comOneInProtocolUcpHd.TabIndex = 211;
@@ -836,7 +836,7 @@ namespace Ping200SControl
             // comOneInProtocolMavlink
             // 
             this.comOneInProtocolMavlink.AutoSize = true;
-            this.comOneInProtocolMavlink.Location = new System.Drawing.Point(135, 227);
+            this.comOneInProtocolMavlink.Location = new System.Drawing.Point(215, 184);
             this.comOneInProtocolMavlink.Name = "comOneInProtocolMavlink";
             this.comOneInProtocolMavlink.Size = new System.Drawing.Size(58, 21);
             this.comOneInProtocolMavlink.TabIndex = 212;
@@ -847,7 +847,7 @@ namespace Ping200SControl
             // comOneInProtocolApollo
             // 
             this.comOneInProtocolApollo.AutoSize = true;
-            this.comOneInProtocolApollo.Location = new System.Drawing.Point(215, 227);
+            this.comOneInProtocolApollo.Location = new System.Drawing.Point(6, 209);
             this.comOneInProtocolApollo.Name = "comOneInProtocolApollo";
             this.comOneInProtocolApollo.Size = new System.Drawing.Size(58, 21);
             this.comOneInProtocolApollo.TabIndex = 213;
@@ -858,7 +858,7 @@ namespace Ping200SControl
             // comOneInProtocolSageTech
             // 
             this.comOneInProtocolSageTech.AutoSize = true;
-            this.comOneInProtocolSageTech.Location = new System.Drawing.Point(280, 227);
+            this.comOneInProtocolSageTech.Location = new System.Drawing.Point(105, 209);
             this.comOneInProtocolSageTech.Name = "comOneInProtocolSageTech";
             this.comOneInProtocolSageTech.Size = new System.Drawing.Size(58, 21);
             this.comOneInProtocolSageTech.TabIndex = 214;
@@ -869,7 +869,7 @@ namespace Ping200SControl
             // comOneInProtocolNotProvided
             // 
             this.comOneInProtocolNotProvided.AutoSize = true;
-            this.comOneInProtocolNotProvided.Location = new System.Drawing.Point(290, 205);
+            this.comOneInProtocolNotProvided.Location = new System.Drawing.Point(215, 209);
             this.comOneInProtocolNotProvided.Name = "comOneInProtocolNotProvided";
             this.comOneInProtocolNotProvided.Size = new System.Drawing.Size(58, 21);
             this.comOneInProtocolNotProvided.TabIndex = 215;
@@ -880,7 +880,7 @@ namespace Ping200SControl
             // comOneOutProtocolUCP
             // 
             this.comOneOutProtocolUCP.AutoSize = true;
-            this.comOneOutProtocolUCP.Location = new System.Drawing.Point(6, 271);
+            this.comOneOutProtocolUCP.Location = new System.Drawing.Point(6, 234);
             this.comOneOutProtocolUCP.Name = "comOneOutProtocolUCP";
             this.comOneOutProtocolUCP.Size = new System.Drawing.Size(58, 21);
             this.comOneOutProtocolUCP.TabIndex = 216;
@@ -891,7 +891,7 @@ namespace Ping200SControl
             // comOneOutProtocolUcpHd
             // 
             this.comOneOutProtocolUcpHd.AutoSize = true;
-            this.comOneOutProtocolUcpHd.Location = new System.Drawing.Point(60, 271);
+            this.comOneOutProtocolUcpHd.Location = new System.Drawing.Point(105, 234);
             this.comOneOutProtocolUcpHd.Name = "comOneOutProtocolUcpHd";
             this.comOneOutProtocolUcpHd.Size = new System.Drawing.Size(58, 21);
             this.comOneOutProtocolUcpHd.TabIndex = 217;
@@ -902,7 +902,7 @@ namespace Ping200SControl
             // comOneOutProtocolMavlink
             // 
             this.comOneOutProtocolMavlink.AutoSize = true;
-            this.comOneOutProtocolMavlink.Location = new System.Drawing.Point(135, 271);
+            this.comOneOutProtocolMavlink.Location = new System.Drawing.Point(215, 234);
             this.comOneOutProtocolMavlink.Name = "comOneOutProtocolMavlink";
             this.comOneOutProtocolMavlink.Size = new System.Drawing.Size(58, 21);
             this.comOneOutProtocolMavlink.TabIndex = 218;
@@ -913,7 +913,7 @@ namespace Ping200SControl
             // comOneOutProtocolApollo
             // 
             this.comOneOutProtocolApollo.AutoSize = true;
-            this.comOneOutProtocolApollo.Location = new System.Drawing.Point(215, 271);
+            this.comOneOutProtocolApollo.Location = new System.Drawing.Point(6, 259);
             this.comOneOutProtocolApollo.Name = "comOneOutProtocolApollo";
             this.comOneOutProtocolApollo.Size = new System.Drawing.Size(58, 21);
             this.comOneOutProtocolApollo.TabIndex = 219;
@@ -924,7 +924,7 @@ namespace Ping200SControl
             // comOneOutProtocolSageTech
             // 
             this.comOneOutProtocolSageTech.AutoSize = true;
-            this.comOneOutProtocolSageTech.Location = new System.Drawing.Point(280, 271);
+            this.comOneOutProtocolSageTech.Location = new System.Drawing.Point(105, 259);
             this.comOneOutProtocolSageTech.Name = "comOneOutProtocolSageTech";
             this.comOneOutProtocolSageTech.Size = new System.Drawing.Size(58, 21);
             this.comOneOutProtocolSageTech.TabIndex = 220;
@@ -935,7 +935,7 @@ namespace Ping200SControl
             // comOneOutProtocolNotProvided
             // 
             this.comOneOutProtocolNotProvided.AutoSize = true;
-            this.comOneOutProtocolNotProvided.Location = new System.Drawing.Point(290, 249);
+            this.comOneOutProtocolNotProvided.Location = new System.Drawing.Point(215, 259);
             this.comOneOutProtocolNotProvided.Name = "comOneOutProtocolNotProvided";
             this.comOneOutProtocolNotProvided.Size = new System.Drawing.Size(58, 21);
             this.comOneOutProtocolNotProvided.TabIndex = 221;
@@ -946,7 +946,7 @@ namespace Ping200SControl
             // comTwoInProtocolUCP
             // 
             this.comTwoInProtocolUCP.AutoSize = true;
-            this.comTwoInProtocolUCP.Location = new System.Drawing.Point(6, 444);
+            this.comTwoInProtocolUCP.Location = new System.Drawing.Point(6, 398);
             this.comTwoInProtocolUCP.Name = "comTwoInProtocolUCP";
             this.comTwoInProtocolUCP.Size = new System.Drawing.Size(58, 21);
             this.comTwoInProtocolUCP.TabIndex = 222;
@@ -957,7 +957,7 @@ namespace Ping200SControl
             // comTwoInProtocolUcpHd
             // 
             this.comTwoInProtocolUcpHd.AutoSize = true;
-            this.comTwoInProtocolUcpHd.Location = new System.Drawing.Point(60, 444);
+            this.comTwoInProtocolUcpHd.Location = new System.Drawing.Point(105, 398);
             this.comTwoInProtocolUcpHd.Name = "comTwoInProtocolUcpHd";
             this.comTwoInProtocolUcpHd.Size = new System.Drawing.Size(58, 21);
             this.comTwoInProtocolUcpHd.TabIndex = 223;
@@ -968,7 +968,7 @@ namespace Ping200SControl
             // comTwoInProtocolMavlink
             // 
             this.comTwoInProtocolMavlink.AutoSize = true;
-            this.comTwoInProtocolMavlink.Location = new System.Drawing.Point(135, 444);
+            this.comTwoInProtocolMavlink.Location = new System.Drawing.Point(215, 398);
             this.comTwoInProtocolMavlink.Name = "comTwoInProtocolMavlink";
             this.comTwoInProtocolMavlink.Size = new System.Drawing.Size(58, 21);
             this.comTwoInProtocolMavlink.TabIndex = 224;
@@ -979,7 +979,7 @@ namespace Ping200SControl
             // comTwoInProtocolApollo
             // 
             this.comTwoInProtocolApollo.AutoSize = true;
-            this.comTwoInProtocolApollo.Location = new System.Drawing.Point(215, 444);
+            this.comTwoInProtocolApollo.Location = new System.Drawing.Point(6, 423);
             this.comTwoInProtocolApollo.Name = "comTwoInProtocolApollo";
             this.comTwoInProtocolApollo.Size = new System.Drawing.Size(58, 21);
             this.comTwoInProtocolApollo.TabIndex = 225;
@@ -990,7 +990,7 @@ namespace Ping200SControl
             // comTwoInProtocolSageTech
             // 
             this.comTwoInProtocolSageTech.AutoSize = true;
-            this.comTwoInProtocolSageTech.Location = new System.Drawing.Point(280, 444);
+            this.comTwoInProtocolSageTech.Location = new System.Drawing.Point(105, 423);
             this.comTwoInProtocolSageTech.Name = "comTwoInProtocolSageTech";
             this.comTwoInProtocolSageTech.Size = new System.Drawing.Size(58, 21);
             this.comTwoInProtocolSageTech.TabIndex = 226;
@@ -1001,7 +1001,7 @@ namespace Ping200SControl
             // comTwoInProtocolNotProvided
             // 
             this.comTwoInProtocolNotProvided.AutoSize = true;
-            this.comTwoInProtocolNotProvided.Location = new System.Drawing.Point(290, 422);
+            this.comTwoInProtocolNotProvided.Location = new System.Drawing.Point(215, 423);
             this.comTwoInProtocolNotProvided.Name = "comTwoInProtocolNotProvided";
             this.comTwoInProtocolNotProvided.Size = new System.Drawing.Size(58, 21);
             this.comTwoInProtocolNotProvided.TabIndex = 227;
@@ -1012,7 +1012,7 @@ namespace Ping200SControl
             // comTwoOutProtocolUCP
             // 
             this.comTwoOutProtocolUCP.AutoSize = true;
-            this.comTwoOutProtocolUCP.Location = new System.Drawing.Point(6, 488);
+            this.comTwoOutProtocolUCP.Location = new System.Drawing.Point(6, 448);
             this.comTwoOutProtocolUCP.Name = "comTwoOutProtocolUCP";
             this.comTwoOutProtocolUCP.Size = new System.Drawing.Size(58, 21);
             this.comTwoOutProtocolUCP.TabIndex = 228;
@@ -1023,7 +1023,7 @@ namespace Ping200SControl
             // comTwoOutProtocolUcpHd
             // 
             this.comTwoOutProtocolUcpHd.AutoSize = true;
-            this.comTwoOutProtocolUcpHd.Location = new System.Drawing.Point(60, 488);
+            this.comTwoOutProtocolUcpHd.Location = new System.Drawing.Point(105, 448);
             this.comTwoOutProtocolUcpHd.Name = "comTwoOutProtocolUcpHd";
             this.comTwoOutProtocolUcpHd.Size = new System.Drawing.Size(58, 21);
             this.comTwoOutProtocolUcpHd.TabIndex = 229;
@@ -1034,7 +1034,7 @@ namespace Ping200SControl
             // comTwoOutProtocolMavlink
             // 
             this.comTwoOutProtocolMavlink.AutoSize = true;
-            this.comTwoOutProtocolMavlink.Location = new System.Drawing.Point(135, 488);
+            this.comTwoOutProtocolMavlink.Location = new System.Drawing.Point(215, 448);
             this.comTwoOutProtocolMavlink.Name = "comTwoOutProtocolMavlink";
             this.comTwoOutProtocolMavlink.Size = new System.Drawing.Size(58, 21);
             this.comTwoOutProtocolMavlink.TabIndex = 230;
@@ -1045,7 +1045,7 @@ namespace Ping200SControl
             // comTwoOutProtocolApollo
             // 
             this.comTwoOutProtocolApollo.AutoSize = true;
-            this.comTwoOutProtocolApollo.Location = new System.Drawing.Point(215, 488);
+            this.comTwoOutProtocolApollo.Location = new System.Drawing.Point(6, 473);
             this.comTwoOutProtocolApollo.Name = "comTwoOutProtocolApollo";
             this.comTwoOutProtocolApollo.Size = new System.Drawing.Size(58, 21);
             this.comTwoOutProtocolApollo.TabIndex = 231;
@@ -1056,7 +1056,7 @@ namespace Ping200SControl
             // comTwoOutProtocolSageTech
             // 
             this.comTwoOutProtocolSageTech.AutoSize = true;
-            this.comTwoOutProtocolSageTech.Location = new System.Drawing.Point(280, 488);
+            this.comTwoOutProtocolSageTech.Location = new System.Drawing.Point(105, 473);
             this.comTwoOutProtocolSageTech.Name = "comTwoOutProtocolSageTech";
             this.comTwoOutProtocolSageTech.Size = new System.Drawing.Size(58, 21);
             this.comTwoOutProtocolSageTech.TabIndex = 232;
@@ -1067,7 +1067,7 @@ namespace Ping200SControl
             // comTwoOutProtocolNotProvided
             // 
             this.comTwoOutProtocolNotProvided.AutoSize = true;
-            this.comTwoOutProtocolNotProvided.Location = new System.Drawing.Point(290, 466);
+            this.comTwoOutProtocolNotProvided.Location = new System.Drawing.Point(215, 473);
             this.comTwoOutProtocolNotProvided.Name = "comTwoOutProtocolNotProvided";
             this.comTwoOutProtocolNotProvided.Size = new System.Drawing.Size(58, 21);
             this.comTwoOutProtocolNotProvided.TabIndex = 233;
