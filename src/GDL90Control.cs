@@ -38,7 +38,7 @@ namespace Ping200SControl
         /// </summary>
         public String rawMessageData;
         /// <summary>
-        /// Set by gdl90TxRawMessage and cleared once the next tick has sent the raw message.
+        /// Set by gdl90TxRawMessage and cleared by the next tick as it sends the raw message.
         /// </summary>
         Boolean sendRawMessage = false;
         public static readonly byte FLAG_START1 = 0x5E;
@@ -53,9 +53,9 @@ namespace Ping200SControl
         {
             if (disposing)
             {
-                timeoutTimer.Dispose();
-                gdl90TXTimer.Dispose();
-                serialPort.Dispose();
+                timeoutTimer?.Dispose();
+                gdl90TXTimer?.Dispose();
+                serialPort?.Dispose();
             }
         }
         public void Dispose()
@@ -175,6 +175,9 @@ namespace Ping200SControl
 
             if (sendRawMessage)
             {
+                // Cleared before the text is read, so a request made while this one is written
+                // is sent on the next tick.
+                sendRawMessage = false;
                 stringBuilder.Clear();
 
                 // Copies the raw text as entered; no prefix is added, so the text must carry its
@@ -187,9 +190,6 @@ namespace Ping200SControl
                 serialPort.Write(stringBuilder.ToString());
                 gui.AddMessageToList("<--", "UCP Raw Message", stringBuilder.ToString());
                 gui?.LogApolloMessage(stringBuilder.ToString(), true);
-                // Cleared only after the write, so a write that throws leaves the request pending
-                // for the next tick.
-                sendRawMessage = false;
             }
             // Incremented after the checks, which is why tick 0 sends the callsign.
             gdl90TXCounter++;

@@ -1157,6 +1157,7 @@ namespace Ping200SControl
         sendQIModeGroundTestMode = false;
       }
       else if (sendRawMessage) {
+        sendRawMessage = false;
         byte[] txMessage = buildRawMsg();
         gui?.LogGdl90Message(txMessage, txMessage.Length, true);
         gdl90PlusSendMessage(txMessage, txMessage.Length);
@@ -1164,8 +1165,6 @@ namespace Ping200SControl
         gui.AddMessageToList("<--", "UCP Raw Message", txMessage);
 
         AppTxPacketCnt++;
-
-        sendRawMessage = false;
       }
       else if (controlSendCntr++ >= controlMsgSkipCount) {
         if (gui.gdlpControlEnabled()) {
@@ -1260,7 +1259,7 @@ namespace Ping200SControl
         // parameter.
         this.gpsData = data;
 
-        if (msgVersion > 0) {
+        if (msgVersion == 1 || msgVersion == 2) {
           if (msgVersion == 1) {
             byte[] txMessage = buildGDL90PlusGPSMsg();
             gui?.LogGdl90Message(txMessage, txMessage.Length, true);
@@ -1344,14 +1343,15 @@ namespace Ping200SControl
 
     #region IDisposable Support
     /// <summary>
-    /// When disposing, this disposes the timers and the serial port. The Gdl90Sharp receiver is
-    /// released only through close.
+    /// When disposing, this disposes the timers and the serial port and closes the Gdl90Sharp
+    /// receiver.
     /// </summary>
     protected virtual void Dispose(bool disposing) {
       if (disposing) {
         timeoutTimer?.Dispose();
         gdl90TXTimer?.Dispose();
         serialPort?.Dispose();
+        gdl90SharpReceiver?.Close();
       }
     }
 

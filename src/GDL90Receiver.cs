@@ -692,7 +692,7 @@ namespace Ping200SControl
             {
                 if (_lastMessageCount > messageCount)
                 {
-                    incrementFunc.Invoke((UInt16)(0xFFFF - _lastMessageCount + messageCount));
+                    incrementFunc.Invoke((UInt16)(0x10000 - _lastMessageCount + messageCount));
                 }
                 else
                 {

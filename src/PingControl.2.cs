@@ -142,9 +142,9 @@ namespace Ping200SControl
                 if (testModeIncTimer == null)
                 {
                     testModeIncTimer = new System.Timers.Timer(10);  // 10 ms default
+                    testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 }
                 testModeIncTimer.AutoReset = true;
-                testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 testModeIncTimer.Start();
 
                 // get the current count (as a baseline)
@@ -187,9 +187,9 @@ namespace Ping200SControl
                 if (testModeIncTimer == null)
                 {
                     testModeIncTimer = new System.Timers.Timer(10);  // 10 ms default
+                    testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 }
                 testModeIncTimer.AutoReset = true;
-                testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 testModeIncTimer.Start();
 
                 // get the current count (as a baseline)
@@ -241,9 +241,9 @@ namespace Ping200SControl
                 if (testModeIncTimer == null)
                 {
                     testModeIncTimer = new System.Timers.Timer(10);  // 10 ms default
+                    testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 }
                 testModeIncTimer.AutoReset = true;
-                testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 testModeIncTimer.Start();
                 // get the current count (as a baseline)
                 if (gdl90OwnshipClass != null)
@@ -289,9 +289,9 @@ namespace Ping200SControl
                 if (testModeIncTimer == null)
                 {
                     testModeIncTimer = new System.Timers.Timer(10);  // 10 ms default
+                    testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 }
                 testModeIncTimer.AutoReset = true;
-                testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 testModeIncTimer.Start();
                 // get the current count (as a baseline)
                 if (gdl90OwnshipClass != null)
@@ -338,9 +338,9 @@ namespace Ping200SControl
                 if (testModeIncTimer == null)
                 {
                     testModeIncTimer = new System.Timers.Timer(10);  // 10 ms default
+                    testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 }
                 testModeIncTimer.AutoReset = true;
-                testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 testModeIncTimer.Start();
                 // get the current count (as a baseline)
 
@@ -419,9 +419,9 @@ namespace Ping200SControl
                 if (testModeIncTimer == null)
                 {
                     testModeIncTimer = new System.Timers.Timer(10);  // 10 ms default
+                    testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 }
                 testModeIncTimer.AutoReset = true;
-                testModeIncTimer.Elapsed += new System.Timers.ElapsedEventHandler(testModeTick);
                 testModeIncTimer.Start();
 
                 // get the current count (as a baseline)
@@ -436,6 +436,7 @@ namespace Ping200SControl
                 gdl90PlusSquawk.SetValueTS(1);
 
                 testModeAIncEnable.Enabled = false;
+                testModeCIncEnable.Enabled = false;
                 testModeAZeroCodes.Enabled = false;
                 testModeAOnesCodes.Enabled = false;
                 testModeCTable.Enabled = false;

@@ -47,10 +47,17 @@ namespace Ping200SControl
             {
                 if (gdl90Plus != null)
                 {
-                    // The UCP link takes bytes parsed from hex text. If parsing throws, the
-                    // exception leaves before the box is cleared, so the typed text stays in
-                    // place.
-                    gdl90Plus.rawMessageData = StringToByteArray(rawSendTextBox.Text);
+                    // The UCP link takes bytes parsed from hex text. Text that is not whole hex
+                    // bytes is reported and nothing is sent; the typed text stays in place.
+                    try
+                    {
+                        gdl90Plus.rawMessageData = StringToByteArray(rawSendTextBox.Text);
+                    }
+                    catch (Exception)
+                    {
+                        pingControlStatus.Text = "Raw Send takes hex bytes, two digits each";
+                        return;
+                    }
                     rawSendTextBox.Text = "";
                     gdl90Plus.gdl90TxRawMessage();
                 }
@@ -686,6 +693,7 @@ namespace Ping200SControl
                 testModeTimer.Start();
                 testICAOIncEnable.Enabled = false;
                 testModeAIncEnable.Enabled = false;
+                testModeCIncEnable.Enabled = false;
                 testModeAZeroCodes.Enabled = false;
                 testModeAOnesCodes.Enabled = false;
                 testModeCTable.Enabled = false;

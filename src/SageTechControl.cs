@@ -378,9 +378,9 @@ namespace Ping200SControl
                 type = (SAGETECH_TYPE)data[2];
                 id = data[3];
                 length = data[4];
-                fletcher = data[length];
-                checksum = data[length+1];
-                endByte  = data[length+2];
+                fletcher = data[length+5];
+                checksum = data[length+6];
+                endByte  = data[length+7];
             }
 
             /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Ports;
 using System.IO.Pipes;
 using System.Linq;
 using System.Reflection;
@@ -153,6 +154,9 @@ namespace Ping200X.Tests
 
                 h.ConnectNetwork(0);
                 Assert.Equal("The Network connection carries UCP only", h.Get<ToolStripStatusLabel>("pingControlStatus").Text);
+
+                // A text link made without a port holds no port or timers and still disposes.
+                ((IDisposable)Activator.CreateInstance(typeof(PingControl).Assembly.GetType("Ping200SControl.GDL90Control"), h.Form, null, 0, Parity.None)).Dispose();
             }
         }
 

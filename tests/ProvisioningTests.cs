@@ -67,6 +67,11 @@ namespace Ping200X.Tests
             using (FormHarness h = new FormHarness())
             {
                 h.ConnectNetwork();
+                h.Get<TextBox>("rawSendTextBox").Text = "7F010";
+                h.Raise("RawSendButton_Click");
+                Assert.Equal("Raw Send takes hex bytes, two digits each", h.Get<ToolStripStatusLabel>("pingControlStatus").Text);
+                Assert.Equal("7F010", h.Get<TextBox>("rawSendTextBox").Text);
+
                 h.Get<TextBox>("rawSendTextBox").Text = "7F0102";
                 h.Raise("RawSendButton_Click");
 

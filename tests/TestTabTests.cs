@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Ping200SControl;
 using Xunit;
@@ -53,6 +55,13 @@ namespace Ping200X.Tests
                 Assert.Equal(6u, h.Get<GDL90Receiver>("gdl90OwnshipClass").modeAIntTotal);
                 Assert.Equal(2, h.Get<NumericUpDown>("gdl90PlusSquawk").Value);
                 Assert.NotNull(device.WaitFor(GDL90Consts.ID_TRANSPONDER_CONTROL, 5000, m => BitConverter.ToUInt16(m, 7) == 2));
+                h.Get<CheckBox>("testModeAIncEnable").Checked = false;
+
+                // Checking it again steps once a tick, as the first time.
+                h.Get<CheckBox>("testModeAIncEnable").Checked = true;
+                System.Timers.Timer timer = h.Get<System.Timers.Timer>("testModeIncTimer");
+                FieldInfo elapsed = typeof(System.Timers.Timer).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Single(f => f.FieldType == typeof(System.Timers.ElapsedEventHandler));
+                Assert.Single(((Delegate)elapsed.GetValue(timer)).GetInvocationList());
                 h.Get<CheckBox>("testModeAIncEnable").Checked = false;
             }
         }
