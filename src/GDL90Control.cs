@@ -162,7 +162,7 @@ namespace Ping200SControl
                 stringBuilder.Append(',');
                 // Squawk, emergency and health characters follow with no separators, so their
                 // widths depend entirely on the form's getters.
-                stringBuilder.Append(gui.getGDl90SquawkString());
+                stringBuilder.Append(gui.getGDL90SquawkString());
                 stringBuilder.Append(gui.getGDL90EmergencyChar());
                 stringBuilder.Append(gui.getGDL90HealthyChar());
 

@@ -12,7 +12,7 @@ namespace Ping200SControl
             dataValid = false;
         }
         public UInt32 baroPressure_mbar { get; set; }
-        public Int32 baroPressure_mm { get; set; }
+        public Int32 baroAltitude_mm { get; set; }
         public Int16 baroTemperature_cc { get; set; }
     }
 }

@@ -109,15 +109,15 @@ namespace Ping200SControl
         }
 
         private Gdl90.Receiver gdl90SharpReceiver;
-        public GDL90Receiver(PingControl parent, Gdl90.Receiver gdl90PSharpReceiver)
+        public GDL90Receiver(PingControl parent, Gdl90.Receiver receiver)
         {
             gui = parent;
-            if ((gui != null) && (gdl90PSharpReceiver != null))
+            if ((gui != null) && (receiver != null))
             {
-                gdl90SharpReceiver = gdl90PSharpReceiver;
-                gdl90PSharpReceiver.MessageReceivedEvent += Gdl90SharpMessageReceivedHandler;
-                gdl90PSharpReceiver.ErrorEvent += Gdl90SharpErrorHandler;
-                gdl90PSharpReceiver.MessageCrypto = new SentryCrypto();
+                gdl90SharpReceiver = receiver;
+                receiver.MessageReceivedEvent += Gdl90SharpMessageReceivedHandler;
+                receiver.ErrorEvent += Gdl90SharpErrorHandler;
+                receiver.MessageCrypto = new SentryCrypto();
             }
             else
             {
@@ -294,7 +294,7 @@ namespace Ping200SControl
             int index = 0;
             int i, n;
             byte [] workingBuffer = new byte[512];
-            UInt16 communi_crc = 0x0000;
+            UInt16 crc = 0x0000;
 
 
             if (xpdrBufferIndex <= 4)
@@ -324,14 +324,14 @@ namespace Ping200SControl
             if (index <= 2)
                 return;
 
-            communi_crc = 0x0000;
+            crc = 0x0000;
             for (i = 0; i < (index - 2); i++)
             {
-                communi_crc = (UInt16)(GDL90Consts._GDL90crcTable[communi_crc >> 8] ^ (communi_crc << 8) ^ workingBuffer[i]);
+                crc = (UInt16)(GDL90Consts._GDL90crcTable[crc >> 8] ^ (crc << 8) ^ workingBuffer[i]);
             }
 
             // CRC match?
-            if ((UInt16)((workingBuffer[index - 1] << 8) | workingBuffer[index - 2]) == communi_crc)
+            if ((UInt16)((workingBuffer[index - 1] << 8) | workingBuffer[index - 2]) == crc)
             {
                 // crc matched so resize the buffer to the correct length                
                 Array.Resize(ref workingBuffer, index);
@@ -550,15 +550,15 @@ namespace Ping200SControl
             sensorBaroData.baroPressure_mbar |= (UInt32)(workingBuffer[4] << 16);
             sensorBaroData.baroPressure_mbar |= (UInt32)(workingBuffer[5] << 24);
 
-            sensorBaroData.baroPressure_mm = workingBuffer[6];
-            sensorBaroData.baroPressure_mm |= workingBuffer[7] << 8;
-            sensorBaroData.baroPressure_mm |= workingBuffer[8] << 16;
-            sensorBaroData.baroPressure_mm |= workingBuffer[9] << 24;
+            sensorBaroData.baroAltitude_mm = workingBuffer[6];
+            sensorBaroData.baroAltitude_mm |= workingBuffer[7] << 8;
+            sensorBaroData.baroAltitude_mm |= workingBuffer[8] << 16;
+            sensorBaroData.baroAltitude_mm |= workingBuffer[9] << 24;
            
             sensorBaroData.baroTemperature_cc = workingBuffer[10];
             sensorBaroData.baroTemperature_cc |= (Int16)(workingBuffer[11] << 8);
 
-            updateAltitude?.Invoke((int)sensorBaroData.baroPressure_mm);
+            updateAltitude?.Invoke((int)sensorBaroData.baroAltitude_mm);
         }
 
 
@@ -681,22 +681,22 @@ namespace Ping200SControl
             receiverQIModeData.dataValid = true;
         }
 
-        private void UpdateMessageCounts(byte wb1, byte wb2, Func<UInt16> getFunc, Action<UInt16> setFunc, Action<UInt16> incrementFunc)
+        private void UpdateMessageCounts(byte lowByte, byte highByte, Func<UInt16> getFunc, Action<UInt16> setFunc, Action<UInt16> incrementFunc)
         {
-            var _lastMessageCount = getFunc.Invoke();
-            var messageCount = (UInt16)wb1;
-            messageCount |= (UInt16)(wb2 << 8);
+            var lastMessageCount = getFunc.Invoke();
+            var messageCount = (UInt16)lowByte;
+            messageCount |= (UInt16)(highByte << 8);
             setFunc.Invoke(messageCount);
 
-            if (_lastMessageCount != 0)
+            if (lastMessageCount != 0)
             {
-                if (_lastMessageCount > messageCount)
+                if (lastMessageCount > messageCount)
                 {
-                    incrementFunc.Invoke((UInt16)(0x10000 - _lastMessageCount + messageCount));
+                    incrementFunc.Invoke((UInt16)(0x10000 - lastMessageCount + messageCount));
                 }
                 else
                 {
-                    incrementFunc.Invoke((UInt16)(messageCount - _lastMessageCount));
+                    incrementFunc.Invoke((UInt16)(messageCount - lastMessageCount));
                 }
             }
         }

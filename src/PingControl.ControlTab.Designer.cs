@@ -23,7 +23,7 @@ namespace Ping200SControl
             this.stFlightId.PromptChar = ' ';
             this.stFlightId.Size = new System.Drawing.Size(109, 26);
             this.stFlightId.TabIndex = 11;
-            this.stFlightId.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.maskedTextBox1_MaskInputRejected);
+            this.stFlightId.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.flightId_MaskInputRejected);
             // 
             // label11
             //

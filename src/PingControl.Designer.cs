@@ -604,7 +604,7 @@ namespace Ping200SControl
             this.gdl90FlightIdTb.PromptChar = ' ';
             this.gdl90FlightIdTb.Size = new System.Drawing.Size(109, 26);
             this.gdl90FlightIdTb.TabIndex = 11;
-            this.gdl90FlightIdTb.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.maskedTextBox1_MaskInputRejected);
+            this.gdl90FlightIdTb.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.flightId_MaskInputRejected);
             // 
             // label4
             // 
@@ -1095,7 +1095,7 @@ namespace Ping200SControl
             this.baroTrimHighNotProvided.TabIndex = 235;
             this.baroTrimHighNotProvided.Text = "N/A";
             this.baroTrimHighNotProvided.UseVisualStyleBackColor = true;
-            this.baroTrimHighNotProvided.CheckedChanged += new System.EventHandler(this.VarTrimHighNotProvided_CheckedChanged);
+            this.baroTrimHighNotProvided.CheckedChanged += new System.EventHandler(this.BaroTrimHighNotProvided_CheckedChanged);
             InitializeComponentPart2();
             InitializeComponentPart3();
             InitializeComponentPart4();

@@ -279,7 +279,7 @@ namespace Ping200SControl
             return getIdent() ? 'I' : '-';
         }
 
-        public string getGDl90SquawkString()
+        public string getGDL90SquawkString()
         {
             return ((int)gdl90Squawk.Value).ToString("D4");
         }
@@ -343,7 +343,7 @@ namespace Ping200SControl
             stAltitude.Enabled = stAltitudeCheckbox.Checked;
         }
 
-        private void maskedTextBox1_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
+        private void flightId_MaskInputRejected(object sender, MaskInputRejectedEventArgs e)
         {
             toolTip1.Show("Letters and digits only, up to 8", (Control)sender, 0, -20, 2000);
         }

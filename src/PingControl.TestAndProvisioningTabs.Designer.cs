@@ -198,7 +198,7 @@ namespace Ping200SControl
             0,
             0,
             0});
-            this.altitudeInput_ft.ValueChanged += new System.EventHandler(this.NumericUpDown2_ValueChanged);
+            this.altitudeInput_ft.ValueChanged += new System.EventHandler(this.AltitudeInput_ft_ValueChanged);
             // 
             // EncodedAltitude25
             // 

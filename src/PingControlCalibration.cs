@@ -327,7 +327,7 @@ namespace Ping200SControl
 
         }
 
-        private void NumericUpDown2_ValueChanged(object sender, EventArgs e)
+        private void AltitudeInput_ft_ValueChanged(object sender, EventArgs e)
         {
             // Shows two encodings of the same altitude in feet. The first comes from ADSB_COMMON
             // through a Gillham code. The second is computed here and only inside -1013 to 50175
@@ -468,7 +468,7 @@ namespace Ping200SControl
             }
         }
 
-        private void VarTrimHighNotProvided_CheckedChanged(object sender, EventArgs e)
+        private void BaroTrimHighNotProvided_CheckedChanged(object sender, EventArgs e)
         {
             if (((CheckBox)sender).Checked)
             {
@@ -1081,12 +1081,12 @@ namespace Ping200SControl
                             // (midOffset - lowOffset) / (midPoint - lowPoint) in mm per mm, and b
                             // = lowOffset - m * lowPoint, shown in feet. Equal low and mid points
                             // make the divisor zero.
-                            int alt1 = recordedAltitudeLowOffset_mm;
-                            int alt2 = recordedAltitudeMidOffset_mm;
+                            int offset1 = recordedAltitudeLowOffset_mm;
+                            int offset2 = recordedAltitudeMidOffset_mm;
                             int pt1 = ftToMm((int)lowPointInput.Value);
                             int pt2 = ftToMm((int)midPointInput.Value);
-                            double m = (double)(alt2 - alt1) / (double)(pt2 - pt1);
-                            int b = mmToFt((int)Math.Round(alt1 - m * pt1));
+                            double m = (double)(offset2 - offset1) / (double)(pt2 - pt1);
+                            int b = mmToFt((int)Math.Round(offset1 - m * pt1));
                             // The slope is scaled by 10000 and rounded to fit an integer input.
                             // With offsets of 600 mm at 0 ft and 900 mm at 10000 ft (3048000 mm),
                             // m is about 9.84e-5, which becomes 1, and b is 600 mm, which becomes
@@ -1097,12 +1097,12 @@ namespace Ping200SControl
                             // The high trim line is fitted the same way between the mid and high
                             // points, so the calibration is two linear pieces that meet at the mid
                             // point.
-                            alt1 = recordedAltitudeMidOffset_mm;
-                            int alt3 = recordedAltitudeHighOffset_mm;
+                            offset1 = recordedAltitudeMidOffset_mm;
+                            int offset3 = recordedAltitudeHighOffset_mm;
                             pt1 = ftToMm((int)midPointInput.Value);
                             pt2 = ftToMm((int)highPointInput.Value);
-                            m = (double)(alt3 - alt1) / (double)(pt2 - pt1);
-                            b = mmToFt((int)Math.Round(alt1 - m * pt1));
+                            m = (double)(offset3 - offset1) / (double)(pt2 - pt1);
+                            b = mmToFt((int)Math.Round(offset1 - m * pt1));
                             updateCalibrationValue(highTrimMInput, (int)Math.Round(m * 10000), true);
                             updateCalibrationValue(highTrimBInput, b, true);
                         }

@@ -248,12 +248,12 @@ namespace Ping200SControl
             public override byte[] asBytes()
             {
                 ArrayList array = new ArrayList();
-                byte[] temp = BitConverter.GetBytes(squawkCode);
-                Array.Reverse(temp);
-                array.AddRange(temp);
-                temp = BitConverter.GetBytes(altitude);
-                Array.Reverse(temp);
-                array.AddRange(temp);
+                byte[] fieldBytes = BitConverter.GetBytes(squawkCode);
+                Array.Reverse(fieldBytes);
+                array.AddRange(fieldBytes);
+                fieldBytes = BitConverter.GetBytes(altitude);
+                Array.Reverse(fieldBytes);
+                array.AddRange(fieldBytes);
                 array.Add(mode);
                 array.AddRange(rfu);
                 return (byte[])array.ToArray(typeof(byte));
@@ -270,16 +270,16 @@ namespace Ping200SControl
             /// </summary>
             public void setSquawkCode(int squawk)
             {
-                int temp = 0;
+                int digit = 0;
                 squawkCode = 0;
-                temp = (squawk / 1) % 10;
-                squawkCode = (UInt16)((temp & 0x07));
-                temp = (squawk / 10) % 10;
-                squawkCode |= (UInt16)((temp & 0x07) << 3);
-                temp = (squawk / 100) % 10;
-                squawkCode |= (UInt16)((temp & 0x07) << 6);
-                temp = (squawk / 1000) % 10;
-                squawkCode |= (UInt16)((temp & 0x07) << 9);
+                digit = (squawk / 1) % 10;
+                squawkCode = (UInt16)((digit & 0x07));
+                digit = (squawk / 10) % 10;
+                squawkCode |= (UInt16)((digit & 0x07) << 3);
+                digit = (squawk / 100) % 10;
+                squawkCode |= (UInt16)((digit & 0x07) << 6);
+                digit = (squawk / 1000) % 10;
+                squawkCode |= (UInt16)((digit & 0x07) << 9);
             }
             /// <summary>
             /// Null is encoded as 0x8000. Otherwise the altitude is clamped to -1200..126700 and
