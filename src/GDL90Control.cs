@@ -116,8 +116,7 @@ namespace Ping200SControl
         /// </summary>
         private byte calculateGDL90Checksum(string msg)
         {
-            byte[] bytes = new byte[msg.Length + 3];
-            bytes = Encoding.ASCII.GetBytes(msg.ToString());
+            byte[] bytes = Encoding.ASCII.GetBytes(msg);
             byte checksum = 0x00;
             for (int i = 0; i < msg.Length; i++)
             {

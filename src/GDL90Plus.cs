@@ -296,7 +296,7 @@ namespace Ping200SControl
       for (int i = 1; i < msg.Count; i++) {
         // Each step looks up the table entry for the current high byte, shifts the CRC left by 8,
         // and XORs in the next message byte. The ushort cast drops the bits shifted out.
-        crc = (ushort)(_GDL90crcTable[crc >> 8] ^ (crc << 8) ^ (ushort)msg[i]);
+        crc = (ushort)(_GDL90crcTable[crc >> 8] ^ (crc << 8) ^ msg[i]);
       }
 
       return (crc);
@@ -336,7 +336,7 @@ namespace Ping200SControl
       msg.Add(ID_MESSAGE_REQUEST);
 
       // Message Length
-      msg.Add((byte)2);
+      msg.Add(2);
 
       // Message payload
       msg.Add(requestedMessageId);
@@ -377,7 +377,7 @@ namespace Ping200SControl
       msg.Add(ID_PELVIVEL_SUBTYPE_SOLICIT_RESPONSE);
 
       // Message Length
-      msg.Add((byte)1);
+      msg.Add(1);
 
       // Message payload
       msg.Add(ID_PELVIVEL);
@@ -454,7 +454,7 @@ namespace Ping200SControl
       msg.Add(ID_PELVIVEL_SUBTYPE_TRANSPONDER_PROVISIONING);
 
       // Message Length
-      msg.Add((byte)1);
+      msg.Add(1);
 
       // Message payload
       msg.Add((byte)(sendProvisioningData.hwId & 0xFF));
@@ -508,7 +508,7 @@ namespace Ping200SControl
       msg.Add(ID_TRANSPONDER_CONTROL);
 
       // Control Message Version
-      msg.Add((byte)1);
+      msg.Add(1);
 
       // Control Flags
       byte flags = 0;
@@ -549,7 +549,7 @@ namespace Ping200SControl
       //
       // Setup Emergency Modes
       //
-      msg.Add((byte)gui.gdlpGetEmergencyState());
+      msg.Add(gui.gdlpGetEmergencyState());
 
       //
       // Insert Callsign
@@ -605,7 +605,7 @@ namespace Ping200SControl
       if (legacyDevice()) {
         // The legacy layout sends the 24-bit ICAO address low byte first, after the version byte
         // 4.
-        msg.Add((byte)4);
+        msg.Add(4);
 
         msg.Add((byte)((sendConfigData.icaoConfigAddress >> 0) & 0xff));
         msg.Add((byte)((sendConfigData.icaoConfigAddress >> 8) & 0xff));
@@ -614,7 +614,7 @@ namespace Ping200SControl
       else {
         // The newer layout sends the ICAO address high byte first, after the version byte 5. For
         // example, 0xA1B2C3 goes out as A1 B2 C3.
-        msg.Add((byte)5);
+        msg.Add(5);
 
         msg.Add((byte)((sendConfigData.icaoConfigAddress >> 16) & 0xff));
         msg.Add((byte)((sendConfigData.icaoConfigAddress >> 8) & 0xff));
@@ -921,12 +921,12 @@ namespace Ping200SControl
       msg.Add(SIGNATURE_PELVIVEL);
       msg.Add(OEM_PELVIVEL_SUBTYPE_TEST_MODE_MOPS);
 
-      msg.Add((byte)1);
+      msg.Add(1);
 
       if ((testModeId == TMID_INHIBIT_AS) || (testModeId == TIMER_MONITOR)
           || (testModeId == CRC_ERROR_REPORT)) {
         msg.Add(testModeId);
-        msg.Add((byte)0);
+        msg.Add(0);
         msg.Add((byte)((testModeOption >> 0) & 0xff));
         msg.Add((byte)((testModeOption >> 8) & 0xff));
         msg.Add((byte)((testModeOption >> 16) & 0xff));
@@ -964,10 +964,10 @@ namespace Ping200SControl
       msg.Add(SIGNATURE_PELVIVEL);
       msg.Add(ID_PELVIVEL_SUBTYPE_QI_MODE);
 
-      msg.Add((byte)2);
+      msg.Add(2);
 
       if (calibration) {
-        msg.Add((byte)0xFF);
+        msg.Add(0xFF);
         // The M terms are written without a shift on their first byte. The result is the same as
         // shifting by 0, so each of the seven values is laid out identically.
         msg.Add((byte)((sendQIModeData.lowTrimM) & 0xff));
@@ -1008,35 +1008,35 @@ namespace Ping200SControl
       else {
         // These fixed bytes fill the same 28-byte area as the calibration values, so both variants
         // have the same length.
-        msg.Add((byte)0x00);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0xff);
-        msg.Add((byte)0x7f);
+        msg.Add(0x00);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0xff);
+        msg.Add(0x7f);
       }
 
       // Save Checksum

@@ -150,8 +150,7 @@ namespace Ping200SControl
             }
             if ((sender.GetType().Name == "UdpReceiver") && (ipAddress == null))
             {
-                Gdl90.UdpReceiver receiverObj = (Gdl90.UdpReceiver)sender;
-                ipAddress = receiverObj.Hostname;
+                ipAddress = ((Gdl90.UdpReceiver)sender).Hostname;
             }
 
             updateGui?.Invoke();
@@ -308,13 +307,13 @@ namespace Ping200SControl
             Buffer.BlockCopy(xpdrBuffer, 1, workingBuffer, 0, xpdrBufferIndex - 2);
             for (i = 0; i < (xpdrBufferIndex - 2); i++)
             {
-                n = (byte)(workingBuffer[i]);
+                n = workingBuffer[i];
 
                 if (n == GDL90Consts.FLAG_ESCAPE)
                 {
                     if ((i + 1) >= (xpdrBufferIndex - 2))
                         break;
-                    n = (int)(workingBuffer[++i] ^ GDL90Consts.FLAG_STUFF);
+                    n = workingBuffer[++i] ^ GDL90Consts.FLAG_STUFF;
                 }
 
                 workingBuffer[index++] = (byte)n;
@@ -558,7 +557,7 @@ namespace Ping200SControl
             sensorBaroData.baroTemperature_cc = workingBuffer[10];
             sensorBaroData.baroTemperature_cc |= (Int16)(workingBuffer[11] << 8);
 
-            updateAltitude?.Invoke((int)sensorBaroData.baroAltitude_mm);
+            updateAltitude?.Invoke(sensorBaroData.baroAltitude_mm);
         }
 
 
@@ -610,17 +609,17 @@ namespace Ping200SControl
             receiverProvisioningData.hwId = (UInt16)(workingBuffer[4]);
             receiverProvisioningData.hwId |= (UInt16)(workingBuffer[5] << 8);
 
-            receiverProvisioningData.comOneRate = (byte)workingBuffer[6];
-            receiverProvisioningData.comOneData = (byte)workingBuffer[7];
-            receiverProvisioningData.comOnePhysical = (byte)workingBuffer[8];
+            receiverProvisioningData.comOneRate = workingBuffer[6];
+            receiverProvisioningData.comOneData = workingBuffer[7];
+            receiverProvisioningData.comOnePhysical = workingBuffer[8];
             receiverProvisioningData.comOneInProtocol = (UInt16)(workingBuffer[9]);
             receiverProvisioningData.comOneInProtocol |= (UInt16)(workingBuffer[10] << 8);
             receiverProvisioningData.comOneOutProtocol = (UInt16)(workingBuffer[11]);
             receiverProvisioningData.comOneOutProtocol |= (UInt16)(workingBuffer[12] << 8);
 
-            receiverProvisioningData.comTwoRate = (byte)workingBuffer[13];
-            receiverProvisioningData.comTwoData = (byte)workingBuffer[14];
-            receiverProvisioningData.comTwoPhysical = (byte)workingBuffer[15];
+            receiverProvisioningData.comTwoRate = workingBuffer[13];
+            receiverProvisioningData.comTwoData = workingBuffer[14];
+            receiverProvisioningData.comTwoPhysical = workingBuffer[15];
             receiverProvisioningData.comTwoInProtocol = (UInt16)(workingBuffer[16]);
             receiverProvisioningData.comTwoInProtocol |= (UInt16)(workingBuffer[17] << 8);
             receiverProvisioningData.comTwoOutProtocol = (UInt16)(workingBuffer[18]);
@@ -766,9 +765,9 @@ namespace Ping200SControl
                 interrogatedSinceLast = (workingBuffer[2] & 0x02) > 0;
                 onGround = (workingBuffer[2] & 0x01) > 0;
 
-                intdata = (int)((workingBuffer[3] << 24) | (workingBuffer[4] << 16) | (workingBuffer[5] << 8)) >> 8;
+                intdata = ((workingBuffer[3] << 24) | (workingBuffer[4] << 16) | (workingBuffer[5] << 8)) >> 8;
                 lattitude = (double)intdata * 180.0d / (double)(1 << 23);
-                intdata = (int)((workingBuffer[6] << 24) | (workingBuffer[7] << 16) | (workingBuffer[8] << 8)) >> 8;
+                intdata = ((workingBuffer[6] << 24) | (workingBuffer[7] << 16) | (workingBuffer[8] << 8)) >> 8;
                 longitude = (double)intdata * 180.0d / (double)(1 << 23);
 
                 uint32data = BitConverter.ToUInt32(workingBuffer, 9);
@@ -843,12 +842,12 @@ namespace Ping200SControl
             icaoAddress = uintdata;
             icaoAddressValid = true;
 
-            intdata = (int)((workingBuffer[5] << 24) | (workingBuffer[6] << 16) | (workingBuffer[7] << 8)) >> 8;
+            intdata = ((workingBuffer[5] << 24) | (workingBuffer[6] << 16) | (workingBuffer[7] << 8)) >> 8;
             lattitude = (double)intdata * 180.0f / (double)(1 << 23);
-            intdata = (int)((workingBuffer[8] << 24) | (workingBuffer[9] << 16) | (workingBuffer[10] << 8)) >> 8;
+            intdata = ((workingBuffer[8] << 24) | (workingBuffer[9] << 16) | (workingBuffer[10] << 8)) >> 8;
             longitude = (double)intdata * 180.0f / (double)(1 << 23);
 
-            uintdata = (UInt32)((UInt32)(workingBuffer[11]) << 4);
+            uintdata = (UInt32)(workingBuffer[11]) << 4;
             uintdata |= (UInt32)(workingBuffer[12] >> 4) & 0x0F;
             uintdata *= 25;
             baroAltitude = (Int32)(uintdata) - 1000;

@@ -52,7 +52,7 @@ namespace Ping200SControl
                         UInt32 newVal = (uint)gdl90PlusSquawk.GetValueTS() << 1;
                         if (newVal <= 7777)
                         {
-                            gdl90PlusSquawk.SetValueTS((decimal)newVal);
+                            gdl90PlusSquawk.SetValueTS(newVal);
                         }
                         else
                         {
@@ -70,7 +70,7 @@ namespace Ping200SControl
                     {
                         if( testModeIndex < PingTestRef.modeACodesTwoOnesTenZero.Count() )
                         {
-                            gdl90PlusSquawk.SetValueTS((decimal)PingTestRef.modeACodesTwoOnesTenZero[testModeIndex]);
+                            gdl90PlusSquawk.SetValueTS(PingTestRef.modeACodesTwoOnesTenZero[testModeIndex]);
                             testModeIndex++;
                         }
                         else
@@ -82,7 +82,7 @@ namespace Ping200SControl
                     {
                         if (testModeIndex < PingTestRef.modeACodesTwoZerosTenOnes.Count())
                         {
-                            gdl90PlusSquawk.SetValueTS((decimal)PingTestRef.modeACodesTwoZerosTenOnes[testModeIndex]);
+                            gdl90PlusSquawk.SetValueTS(PingTestRef.modeACodesTwoZerosTenOnes[testModeIndex]);
                             testModeIndex++;
                         }
                         else
@@ -94,7 +94,7 @@ namespace Ping200SControl
                     {
                         if(testModeIndex < PingTestRef.modeCAltTable.Count())
                         {
-                            gdl90PlusBaroAlt.SetValueTS((decimal)PingTestRef.modeCAltTable[testModeIndex]);
+                            gdl90PlusBaroAlt.SetValueTS(PingTestRef.modeCAltTable[testModeIndex]);
                             testModeIndex++;
                         }
                         else
@@ -502,15 +502,15 @@ namespace Ping200SControl
             }
             else if (NACPNumericBox.Value == 9)
             {
-                HFOMNumericBox.Value = (decimal)29;
+                HFOMNumericBox.Value = 29;
             }
             else if (NACPNumericBox.Value == 10)
             {
-                HFOMNumericBox.Value = (decimal)9;
+                HFOMNumericBox.Value = 9;
             }
             else if (NACPNumericBox.Value == 11)
             {
-                HFOMNumericBox.Value = (decimal)2;
+                HFOMNumericBox.Value = 2;
             }
             else
             {
@@ -612,15 +612,15 @@ namespace Ping200SControl
             }
             else if (NICNumericBox.Value == 9)
             {
-                HPLNumericBox.Value = (decimal)74;
+                HPLNumericBox.Value = 74;
             }
             else if (NICNumericBox.Value == 10)
             {
-                HPLNumericBox.Value = (decimal)24;
+                HPLNumericBox.Value = 24;
             }
             else if (NICNumericBox.Value == 11)
             {
-                HPLNumericBox.Value = (decimal)7;
+                HPLNumericBox.Value = 7;
             }
             else
             {
@@ -631,23 +631,23 @@ namespace Ping200SControl
 
         private void HPLNumericBox_ValueChanged(object sender, EventArgs e)
         {
-            if (HPLNumericBox.Value >= (decimal)37040)
+            if (HPLNumericBox.Value >= 37040)
             {
                 NICNumericBox.Value = 0;   // unknown
             }
-            else if (HPLNumericBox.Value >= (decimal)14816)
+            else if (HPLNumericBox.Value >= 14816)
             {
                 NICNumericBox.Value = 1;
             }
-            else if (HPLNumericBox.Value >= (decimal)7408)
+            else if (HPLNumericBox.Value >= 7408)
             {
                 NICNumericBox.Value = 2;
             }
-            else if (HPLNumericBox.Value >= (decimal)3704)
+            else if (HPLNumericBox.Value >= 3704)
             {
                 NICNumericBox.Value = 3;
             }
-            else if (HPLNumericBox.Value >= (decimal)1852)
+            else if (HPLNumericBox.Value >= 1852)
             {
                 NICNumericBox.Value = 4;
             }
@@ -778,8 +778,7 @@ namespace Ping200SControl
                 string myLogDir = System.Environment.GetEnvironmentVariable("PING20XS_LOG_DIR");
                 if(myLogDir != null)
                 {
-                    gdlMsgLogName = myLogDir;
-                    gdlMsgLogName = Path.Combine(gdlMsgLogName, string.Format("GdlMsgLog-{0:yyyy-MM-dd_hh-mm-ss-tt}.log", DateTime.Now));
+                    gdlMsgLogName = Path.Combine(myLogDir, string.Format("GdlMsgLog-{0:yyyy-MM-dd_hh-mm-ss-tt}.log", DateTime.Now));
                 }
                 else
                 {
@@ -848,7 +847,7 @@ namespace Ping200SControl
                     }
                     catch(Exception)
                     {
-                        gdl90Plus.sendProvisioningData.hwId = 65535;
+                        gdl90Plus.sendProvisioningData.hwId = NOT_PROVIDED_UINT16;
                     }
                     gdl90Plus.sendProvisioningData.comOneRate = transponderSetupBaudRateDefn[comOneRateSetupComboBox.SelectedIndex];
                     gdl90Plus.sendProvisioningData.comOneData = transponderSetupDataFormatDefn[comOneDataSetupComboBox.SelectedIndex];
@@ -896,20 +895,20 @@ namespace Ping200SControl
         private void HwIdSetupComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(hwIdSetupComboBox.SelectedIndex > -1 && 
-                 transponderSetupHwIdDefn[hwIdSetupComboBox.SelectedIndex] != 65535)
+                 transponderSetupHwIdDefn[hwIdSetupComboBox.SelectedIndex] != NOT_PROVIDED_UINT16)
             {
                 // init UAT rates
-                int ind = Array.IndexOf(transponderSetupBaudRateDefn, (byte)255);
+                int ind = Array.IndexOf(transponderSetupBaudRateDefn, NOT_PROVIDED_BYTE);
                 if( ind <= transponderSetupBaudRateStrings.Length && ind <= comOneRateSetupComboBox.Items.Count)
                 {
                     comOneRateSetupComboBox.SelectedIndex = ind;
                 }
-                ind = Array.IndexOf(transponderSetupDataFormatDefn, (byte)255);
+                ind = Array.IndexOf(transponderSetupDataFormatDefn, NOT_PROVIDED_BYTE);
                 if (ind <= transponderSetupDataFormatStrings.Length && ind <= comOneDataSetupComboBox.Items.Count)
                 {
                     comOneDataSetupComboBox.SelectedIndex = ind;
                 }
-                ind = Array.IndexOf(transponderSetupPhysicalDefn, (byte)255);
+                ind = Array.IndexOf(transponderSetupPhysicalDefn, NOT_PROVIDED_BYTE);
                 if (ind <= transponderSetupPhysicalStrings.Length && ind <= comOnePhyicalSetupComboBox.Items.Count)
                 {
                     comOnePhyicalSetupComboBox.SelectedIndex = ind;
@@ -918,17 +917,17 @@ namespace Ping200SControl
                 setNotApplicableProtocolCheckbox(comOneOutProtocolValueCheckboxes);
 
                 // init serial rates
-                ind = Array.IndexOf(transponderSetupBaudRateDefn, (byte)255);
+                ind = Array.IndexOf(transponderSetupBaudRateDefn, NOT_PROVIDED_BYTE);
                 if (ind <= transponderSetupBaudRateStrings.Length && ind <= comTwoRateSetupComboBox.Items.Count)
                 {
                     comTwoRateSetupComboBox.SelectedIndex = ind;
                 }
-                ind = Array.IndexOf(transponderSetupDataFormatDefn, (byte)255);
+                ind = Array.IndexOf(transponderSetupDataFormatDefn, NOT_PROVIDED_BYTE);
                 if (ind <= transponderSetupDataFormatStrings.Length && ind <= comTwoDataSetupComboBox.Items.Count)
                 {
                     comTwoDataSetupComboBox.SelectedIndex = ind;
                 }
-                ind = Array.IndexOf(transponderSetupPhysicalDefn, (byte)255);
+                ind = Array.IndexOf(transponderSetupPhysicalDefn, NOT_PROVIDED_BYTE);
                 if (ind <= transponderSetupPhysicalStrings.Length && ind <= comTwoPhyicalSetupComboBox.Items.Count)
                 {
                     comTwoPhyicalSetupComboBox.SelectedIndex = ind;

@@ -167,8 +167,8 @@ namespace Ping200SControl
             // show checked.
             if (NoGPSVelocity.Checked)
             {
-                testParameterData.overrides.ewVelocity_mps = 0x7FFFFFFF;
-                testParameterData.overrides.nsVelocity_mps = 0x7FFFFFFF;
+                testParameterData.overrides.ewVelocity_mps = NO_GPS_VELOCITY;
+                testParameterData.overrides.nsVelocity_mps = NO_GPS_VELOCITY;
                 testParameterData.overrides.vertVelocity_ftpm = 0x7FFF;
             }
             else
@@ -788,8 +788,7 @@ namespace Ping200SControl
         /// </summary>
         int mmToFt(int mmVal)
         {
-            double temp = mmVal / 304.8;
-            return (int)Math.Round(temp);
+            return (int)Math.Round(mmVal / 304.8);
         }
 
         /// <summary>
@@ -798,8 +797,7 @@ namespace Ping200SControl
         /// </summary>
         int ftToMm(int ftVal)
         {
-            int temp = (int)Math.Round(ftVal * 304.8);
-            return temp;
+            return (int)Math.Round(ftVal * 304.8);
         }
 
         private void wizardText_DoubleClick(object sender, EventArgs e)
