@@ -38,7 +38,7 @@ namespace Ping200SControl
     Gdl90.Receiver gdl90SharpReceiver;
     /// <summary>
     /// One-shot timer of SERIAL_TIMEOUT milliseconds whose handler does nothing. It is created and
-    /// stopped but never started in the code shown.
+    /// stopped but never started.
     /// </summary>
     System.Timers.Timer timeoutTimer;
     /// <summary>
