@@ -52,7 +52,7 @@ namespace Ping200SControl
             FormClosing += PingControl_FormClosing;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void PingControl_Load(object sender, EventArgs e)
         {
             refreshPortList();
             baudRateComboBox.Items.AddRange(baudRates.Select(b => (object)b.ToString()).ToArray());

@@ -336,7 +336,7 @@ namespace Ping200SControl
 			this.Name = "PingControl";
 			this.RightToLeftLayout = true;
 			this.Text = "Ping200X Control & Config UAV-1004567-001";
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.PingControl_Load);
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
 			this.statusStrip1.ResumeLayout(false);
