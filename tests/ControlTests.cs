@@ -34,7 +34,8 @@ namespace Ping200X.Tests
                 Assert.Equal(304800, BitConverter.ToInt32(control, 3));
                 Assert.Equal(4321, BitConverter.ToUInt16(control, 7));
                 Assert.Equal("N12345  ", System.Text.Encoding.ASCII.GetString(control, 10, 8));
-                Assert.Contains(h.Messages(), m => m.StartsWith("<-- UCP Transponder Control Message: 7E 2D"));
+                // The link lists the message after sending it, from its timer's thread.
+                Assert.True(FormHarness.WaitFor(() => h.Messages().Any(m => m.StartsWith("<-- UCP Transponder Control Message: 7E 2D"))));
 
                 h.Raise("portConnectButton_Click");
                 Assert.Equal("Start", h.Get<Button>("portConnectButton").Text);
